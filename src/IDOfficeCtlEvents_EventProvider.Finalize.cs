@@ -6,7 +6,8 @@ namespace OfficeControlLIB
         /// Ends every live connection, one Unadvise per helper cookie, and then releases the
         /// connection point as the last remove does. A provider never subscribed to has no
         /// connection point, and the call does nothing. This is finalizer work, so no exception
-        /// leaves it.
+        /// leaves it. Both fields are cleared in any case, so a later remove finds nothing to
+        /// unadvise and a later add connects again through Init.
         /// </summary>
         void Finalize()
         {
@@ -34,7 +35,12 @@ namespace OfficeControlLIB
             catch (System.Exception)
             {
             }
-            finally { System.Threading.Monitor.Exit(aTmpObj); }
+            finally
+            {
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+                System.Threading.Monitor.Exit(aTmpObj);
+            }
         }
     }
 }

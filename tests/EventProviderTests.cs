@@ -178,6 +178,7 @@ namespace OfficeControlLIB.Tests
             RaiseFileCommand(calnonoFileCommandType.calnonoFileSave);
             m_Control.Raise(DispIdOf("OnDocumentClosed"), new object[0]);
             Assert.Empty(m_Calls);
+            Assert.Null(Record.Exception(() => m_Provider.remove_OnFileCommand(FileCommandHandler)));
             Assert.Null(Record.Exception(() => new IDOfficeCtlEvents_EventProvider(m_Control).Dispose()));
         }
 
