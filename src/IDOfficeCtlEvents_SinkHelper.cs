@@ -81,11 +81,11 @@ namespace OfficeControlLIB
         /// sub-sub positions. A host must subscribe to whichever one the control raises for its
         /// menus.
         /// </summary>
-        public void OnCustomMenuCmd(int menuPos, string menuCaption, int menuId)
+        public void OnCustomMenuCmd(int menuIndex, string menuCaption, int menuId)
         {
             if (m_OnCustomMenuCmdDelegate != null)
             {
-                m_OnCustomMenuCmdDelegate(menuPos, menuCaption, menuId);
+                m_OnCustomMenuCmdDelegate(menuIndex, menuCaption, menuId);
             }
         }
 
@@ -97,11 +97,11 @@ namespace OfficeControlLIB
             }
         }
 
-        public void AfterHandSignOrDraw(int signType, bool succeeded)
+        public void AfterHandSignOrDraw(int drawOrSign, bool isCanceled)
         {
             if (m_AfterHandSignOrDrawDelegate != null)
             {
-                m_AfterHandSignOrDrawDelegate(signType, succeeded);
+                m_AfterHandSignOrDrawDelegate(drawOrSign, isCanceled);
             }
         }
 
@@ -113,11 +113,11 @@ namespace OfficeControlLIB
             }
         }
 
-        public void OnSignSelect(bool isSigned, string signInfo)
+        public void OnSignSelect(bool isValidSign, string signInfo)
         {
             if (m_OnSignSelectDelegate != null)
             {
-                m_OnSignSelectDelegate(isSigned, signInfo);
+                m_OnSignSelectDelegate(isValidSign, signInfo);
             }
         }
 
@@ -135,8 +135,8 @@ namespace OfficeControlLIB
 
         /// <summary>
         /// Before-events that take ref bool cancel (sheet double-click and right-click, Word and
-        /// PPT clicks, hyperlink clicks, sign additions, original menu commands, print copies) let
-        /// the handler veto the control's default action by setting cancel.
+        /// PPT clicks, hyperlink clicks, sign additions, original menu commands) let the handler
+        /// veto the control's default action by setting cancel.
         /// </summary>
         public void OnSheetBeforeDoubleClick(string sheetName, int row, int column, ref bool cancel)
         {
@@ -214,11 +214,11 @@ namespace OfficeControlLIB
             }
         }
 
-        public void OnPrintPrnFromURLEvent(int statusCode, string url, string message, string fileName)
+        public void OnPrintPrnFromURLEvent(int statusCode, string url, string documentName, string moreInfo)
         {
             if (m_OnPrintPrnFromURLEventDelegate != null)
             {
-                m_OnPrintPrnFromURLEventDelegate(statusCode, url, message, fileName);
+                m_OnPrintPrnFromURLEventDelegate(statusCode, url, documentName, moreInfo);
             }
         }
 
@@ -238,27 +238,27 @@ namespace OfficeControlLIB
             }
         }
 
-        public void BeforeDocUploaded(object document)
+        public void BeforeDocUploaded(object controlFileData)
         {
             if (m_BeforeDocUploadedDelegate != null)
             {
-                m_BeforeDocUploadedDelegate(document);
+                m_BeforeDocUploadedDelegate(controlFileData);
             }
         }
 
-        public void OnBeforeDoSecSign(string signName, string signUser, string signSerial, string certInfo, ref bool cancel)
+        public void OnBeforeDoSecSign(string userName, string signName, string signUser, string signSerial, ref bool cancel)
         {
             if (m_OnBeforeDoSecSignDelegate != null)
             {
-                m_OnBeforeDoSecSignDelegate(signName, signUser, signSerial, certInfo, ref cancel);
+                m_OnBeforeDoSecSignDelegate(userName, signName, signUser, signSerial, ref cancel);
             }
         }
 
-        public void OnBeforeDoSecSignFromEkey(string signName, string signUser, string signSerial, string keySerial, string certInfo, ref bool cancel)
+        public void OnBeforeDoSecSignFromEkey(string userName, string signName, string signUser, string signSerial, string keySerial, ref bool cancel)
         {
             if (m_OnBeforeDoSecSignFromEkeyDelegate != null)
             {
-                m_OnBeforeDoSecSignFromEkeyDelegate(signName, signUser, signSerial, keySerial, certInfo, ref cancel);
+                m_OnBeforeDoSecSignFromEkeyDelegate(userName, signName, signUser, signSerial, keySerial, ref cancel);
             }
         }
 
@@ -294,11 +294,11 @@ namespace OfficeControlLIB
             }
         }
 
-        public void OnSecSignSetInfo(string signName, int infoType, object signInfo)
+        public void OnSecSignSetInfo(string userName, int signType, object secSignObject)
         {
             if (m_OnSecSignSetInfoDelegate != null)
             {
-                m_OnSecSignSetInfoDelegate(signName, infoType, signInfo);
+                m_OnSecSignSetInfoDelegate(userName, signType, secSignObject);
             }
         }
 
@@ -326,11 +326,11 @@ namespace OfficeControlLIB
             }
         }
 
-        public void OnSecSignDeleted(string signName, string signUser, string signSerial, string signTime, string keySerial, string certInfo)
+        public void OnSecSignDeleted(string userName, string signName, string signUser, string signSerial, string keySerial, string userData)
         {
             if (m_OnSecSignDeletedDelegate != null)
             {
-                m_OnSecSignDeletedDelegate(signName, signUser, signSerial, signTime, keySerial, certInfo);
+                m_OnSecSignDeletedDelegate(userName, signName, signUser, signSerial, keySerial, userData);
             }
         }
 
@@ -343,15 +343,15 @@ namespace OfficeControlLIB
         }
 
         /// <summary>
-        /// result is an int passed by ref, not a bool: the handler writes a value back to the
-        /// control. With no handler the control keeps whatever value it passed in. operation is
+        /// checkResult is an int passed by ref, not a bool: the handler writes a value back to the
+        /// control. With no handler the control keeps whatever value it passed in. signType is
         /// unsigned, so it must stay uint to keep the signature the control calls.
         /// </summary>
-        public void OnSecSignCheckRight(string signName, string signUser, string signSerial, string keySerial, string certInfo, uint operation, string extraInfo, ref int result)
+        public void OnSecSignCheckRight(string userName, string signName, string signUser, string signSerial, string keySerial, uint signType, string userData, ref int checkResult)
         {
             if (m_OnSecSignCheckRightDelegate != null)
             {
-                m_OnSecSignCheckRightDelegate(signName, signUser, signSerial, keySerial, certInfo, operation, extraInfo, ref result);
+                m_OnSecSignCheckRightDelegate(userName, signName, signUser, signSerial, keySerial, signType, userData, ref checkResult);
             }
         }
 
@@ -387,11 +387,11 @@ namespace OfficeControlLIB
             }
         }
 
-        public void OnSecSignFinished(bool succeeded, object signInfo)
+        public void OnSecSignFinished(bool succeeded, object secSignObject)
         {
             if (m_OnSecSignFinishedDelegate != null)
             {
-                m_OnSecSignFinishedDelegate(succeeded, signInfo);
+                m_OnSecSignFinishedDelegate(succeeded, secSignObject);
             }
         }
 
@@ -633,11 +633,11 @@ namespace OfficeControlLIB
             }
         }
 
-        public void AfterSaveToURL(string result)
+        public void AfterSaveToURL(string url)
         {
             if (m_AfterSaveToURLDelegate != null)
             {
-                m_AfterSaveToURLDelegate(result);
+                m_AfterSaveToURLDelegate(url);
             }
         }
 
@@ -694,14 +694,14 @@ namespace OfficeControlLIB
         }
 
         /// <summary>
-        /// Raised before the control is destroyed, with the document still passed. A handler that
-        /// keeps the reference can outlive the control that owns it.
+        /// Raised before the control is destroyed, with the control still passed. A handler that
+        /// keeps the reference outlives the control it names.
         /// </summary>
-        public void BeforeControlDestroy(object document)
+        public void BeforeControlDestroy(object control)
         {
             if (m_BeforeControlDestroyDelegate != null)
             {
-                m_BeforeControlDestroyDelegate(document);
+                m_BeforeControlDestroyDelegate(control);
             }
         }
 
@@ -722,14 +722,14 @@ namespace OfficeControlLIB
         }
 
         /// <summary>
-        /// copies and pages are passed in by value; only cancel returns to the control, so a
-        /// handler cannot change the counts here.
+        /// totalCopies and copyNumber are passed in by value; only continuePrinting returns to the
+        /// control, so a handler cannot change the counts here.
         /// </summary>
-        public void OnBeforePrintCopyNum(int copies, int pages, ref bool cancel)
+        public void OnBeforePrintCopyNum(int totalCopies, int copyNumber, ref bool continuePrinting)
         {
             if (m_OnBeforePrintCopyNumDelegate != null)
             {
-                m_OnBeforePrintCopyNumDelegate(copies, pages, ref cancel);
+                m_OnBeforePrintCopyNumDelegate(totalCopies, copyNumber, ref continuePrinting);
             }
         }
 
