@@ -14,12 +14,12 @@ namespace OfficeControlLIB
 
             // These bytes are the interface id asked of the container. They must match what the
             // control exposes, or the lookup below fails.
-            aGUID = new System.Guid((byte[])( new byte[]{117,48,78,166,22,32,175,75,168,157,255,225,250,161,14,192}));
+            aGUID = new System.Guid(new byte[]{117,48,78,166,22,32,175,75,168,157,255,225,250,161,14,192});
             // A failing HRESULT from FindConnectionPoint surfaces as an exception. In that case
             // m_ConnectionPoint stays null and the list is not replaced, so the next add calls
             // Init again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref aGUID, out aConnectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)aConnectionPoint;
+            this.m_ConnectionPoint = aConnectionPoint;
             // Init runs only while m_ConnectionPoint is null, and that field is cleared only
             // together with this list, so replacing the list here never discards a live helper.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();

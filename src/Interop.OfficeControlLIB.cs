@@ -10,7 +10,7 @@ namespace OfficeControlLIB {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("A64E3075-2016-4BAF-A89D-FFE1FAA10EC0")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4112)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IDOfficeCtlEvents {
         /// <summary>
         /// IsCancel is passed by reference in both directions. Setting it to true before returning
